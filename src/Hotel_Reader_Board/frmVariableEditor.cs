@@ -504,7 +504,8 @@ namespace Hotel_Reader_Board
         private void frmVariableEditor_Resize(object sender, EventArgs e)
         {
             // When minimised, the form hides and is reached only through the tray icon. The icon
-            // is hidden again when the form is restored to normal.
+            // is hidden again when the form is restored to normal. A resize while the form is
+            // still being built (its scaling to the screen's font) shows nothing.
             if (WindowState == FormWindowState.Minimized)
             {
                 notifyIcon1.Visible = true;
@@ -512,7 +513,7 @@ namespace Hotel_Reader_Board
                 notifyIcon1.ShowBalloonTip(500);
                 Hide();
             }
-            else if(WindowState == FormWindowState.Normal)
+            else if(WindowState == FormWindowState.Normal && IsHandleCreated)
             {
                 notifyIcon1.Visible = false;
                 Show();
@@ -806,11 +807,7 @@ namespace Hotel_Reader_Board
         {
             if (pb.Control != sender || !transparentPanel1.Controls.Contains(pb))
             {
-                pb.Control = (Control)sender;
-                pb.NeedsUpdating = true;
-                transparentPanel1.Controls.Add(pb);
-                pb.Visible = true;
-                pb.PerformLayout();
+                subTrackBox((Control)sender);
             }
         }
 
@@ -824,24 +821,31 @@ namespace Hotel_Reader_Board
         }
 
         /// <summary>
-        /// A tracker takes its box's bounds only when it is built, so once the box has moved or
-        /// changed size (NeedsUpdating) a new tracker is built round it; not while a drag has
-        /// hidden the tracker, which rebuilds itself when the drag ends.
+        /// A tracker takes its box's bounds only when it is built or a drag of it ends, so once
+        /// the box has been moved or sized otherwise (NeedsUpdating) a new tracker is built round
+        /// it; not during a drag, which the old tracker still holds.
         /// </summary>
         private void pb_Layout(object sender, LayoutEventArgs e)
         {
-            if (sender == pb && pb.NeedsUpdating && pb.Visible && pb.Control != null && transparentPanel1.Controls.Contains(pb))
+            if (sender == pb && pb.NeedsUpdating && Control.MouseButtons == MouseButtons.None && transparentPanel1.Controls.Contains(pb))
             {
-                Control ctlBox = pb.Control;
-                transparentPanel1.Controls.Remove(pb);
-                pb = new ctrlRectTracker(ctlBox, 0, 0);
-                transparentPanel1.Controls.Add(pb);
-                pb.KeyDown += new KeyEventHandler(pb_KeyDown);
-                pb.Layout += new LayoutEventHandler(pb_Layout);
-                pb.MouseUp += new MouseEventHandler(pnlCanvas_MouseUp);
-                pb.BringToFront();
-                pb.Draw();
+                subTrackBox(pb.Control);
             }
+        }
+
+        // selects the box: a new tracker round it takes the old one's place
+        private void subTrackBox(Control ctlBox)
+        {
+            transparentPanel1.Controls.Remove(pb);
+            pb = new ctrlRectTracker(ctlBox, 0, 0);
+            transparentPanel1.Controls.Add(pb);
+            pb.KeyDown += new KeyEventHandler(pb_KeyDown);
+            pb.Layout += new LayoutEventHandler(pb_Layout);
+            pb.MouseUp += new MouseEventHandler(pnlCanvas_MouseUp);
+            // the box stays in front: the tracker's frame and handles lie round it
+            pb.BringToFront();
+            ctlBox.BringToFront();
+            pb.Draw();
         }
 
         // Delete removes the selected box from the board
@@ -862,9 +866,11 @@ namespace Hotel_Reader_Board
             transparentPanel1.Controls.Remove(pb);
         }
 
-        // the end of a drag: the saved board follows the box to its new place and size
+        // the end of a drag: the box comes back in front of its tracker, and the saved board
+        // follows it to its new place and size
         private void pnlCanvas_MouseUp(object sender, MouseEventArgs e)
         {
+            pb.Control?.BringToFront();
             subSaveImage(strCurrentFilename, true);
         }
 

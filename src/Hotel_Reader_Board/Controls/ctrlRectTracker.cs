@@ -426,8 +426,10 @@ namespace Hotel_Reader_Board.Controls
             this.Cursor = Cursors.Arrow;
             if (e.Button == MouseButtons.Left)
             {
-                // The first move with the left button only records the anchor. Later moves hide
-                // the tracker, apply the delta and re-anchor.
+                // The first move with the left button only records the anchor. Later moves apply
+                // the delta and re-anchor. The tracker stays visible where it is until the button
+                // is released: a hidden control is given the mouse position in other coordinates
+                // under Mono, which threw the box off.
                 if (isFirst)
                 {
                     prevLeftClick = new Point(e.X, e.Y);
@@ -435,7 +437,6 @@ namespace Hotel_Reader_Board.Controls
                 }
                 else
                 {
-                    this.Visible = false;
                     Mouse_Move(this, e);
                     prevLeftClick = new Point(e.X, e.Y);
                 }
