@@ -58,6 +58,12 @@ namespace Hotel_Reader_Board.Tests
             return mi.Invoke(obj, arrArgs);
         }
 
+        // a click as the user gives it
+        internal static void subClick(Control ctl)
+        {
+            typeof(Control).GetMethod("OnClick", bfAll).Invoke(ctl, new object[] { EventArgs.Empty });
+        }
+
         internal static T objField<T>(object obj, string strField)
         {
             return (T)obj.GetType().GetField(strField, bfAll).GetValue(obj);
