@@ -547,7 +547,7 @@ namespace Hotel_Reader_Board
 
         private void exitToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            Close();
+            Application.Exit();
         }
 
         private void chkStatusBar_CheckedChanged(object sender, EventArgs e)
