@@ -135,10 +135,8 @@ namespace Hotel_Reader_Board
                 return;
             }
             var objSize = new Size((int)this.updnDefaultWidth.Value, (int)this.updnDefaultHeight.Value);
-            // Index 0 is "Transparent" in the designer item list.
-            if (cmbDefaultBackground.SelectedIndex == 0) {
-                Settings.Default.TransparentBackground = true;
-            }
+            // Index 0 is "Transparent" in the designer item list; any other choice clears it.
+            Settings.Default.TransparentBackground = cmbDefaultBackground.SelectedIndex == 0;
             // The size text comes from a fixed list of whole numbers and is read as points.
             Font ObjTitleFont = new Font(this.cmbTitleFontName.Text, System.Convert.ToInt32(this.cmbTitleFontSize.Text));
             Settings.Default.TitleFont = ObjTitleFont;
