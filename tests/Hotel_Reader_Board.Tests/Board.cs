@@ -23,7 +23,7 @@ namespace Hotel_Reader_Board.Tests
             Directory.CreateDirectory(strFolder);
             foreach (System.Configuration.SettingsProperty spSetting in Settings.Default.Properties)
             {
-                Settings.Default[spSetting.Name] = TypeDescriptorValue(spSetting);
+                Settings.Default[spSetting.Name] = objDefault(spSetting);
             }
             Settings.Default.OutputFilename = Path.Combine(strFolder, "Main.bmp");
             if (arrEventLines.Length > 0)
@@ -34,7 +34,7 @@ namespace Hotel_Reader_Board.Tests
             return strFolder;
         }
 
-        private static object TypeDescriptorValue(System.Configuration.SettingsProperty spSetting)
+        private static object objDefault(System.Configuration.SettingsProperty spSetting)
         {
             string strDefault = (string)spSetting.DefaultValue;
             if (spSetting.PropertyType == typeof(System.Collections.Specialized.StringCollection))
