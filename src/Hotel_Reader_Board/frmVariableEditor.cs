@@ -59,8 +59,6 @@ namespace Hotel_Reader_Board
         private void subRestoreSettings(bool blnSourceFile)
         {
             Properties.Settings setDefault = Properties.Settings.Default;
-            intCanvasWidth = setDefault.Width;
-            intCanvasHeight = setDefault.Height;
             strCurrentFilename = setDefault.OutputFilename;
             txtOutputFilename.Text = strCurrentFilename;
             if (blnSourceFile)
@@ -71,7 +69,7 @@ namespace Hotel_Reader_Board
             subShowFont(setDefault.EventFont, clsFontComboBox3, cmbEventFontSize, EventBoldToggleButton, EventItalicToggleButton, EventUnderlineToggleButton);
             pnlTitleCurrentColor.BackColor = setDefault.TitleColor;
             pnlEventCurrentColor.BackColor = setDefault.EventColor;
-            subUpdateCanvasDimensions(intCanvasWidth, intCanvasHeight, true);
+            subUpdateCanvasDimensions(setDefault.Width, setDefault.Height, true);
             updnInterval.Value = setDefault.Interval;
         }
 

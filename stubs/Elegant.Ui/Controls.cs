@@ -296,7 +296,6 @@ namespace Elegant.Ui
         private void subShowBanner()
         {
             lblBanner.Visible = !string.IsNullOrEmpty(lblBanner.Text) && ctlEditor.Text.Length == 0 && !ctlEditor.Focused;
-            lblBanner.Location = new Point(ctlEditor.Left + 3, ctlEditor.Top + 3);
             lblBanner.BringToFront();
         }
 
