@@ -164,6 +164,8 @@ namespace Elegant.Ui
                 ctl.Location = new Point(intX, 1 + AutoScrollPosition.Y);
                 intX += ctl.Width + 1;
             }
+            // The scroll range covers the groups as placed.
+            AutoScrollMinSize = new Size(intX - AutoScrollPosition.X, 0);
         }
     }
 
