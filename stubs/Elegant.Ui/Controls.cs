@@ -162,7 +162,7 @@ namespace Elegant.Ui
         }
     }
 
-    /// <summary>A line along the longer side of the control.</summary>
+    /// <summary>A line along the longer side of the control; a level one shows its Text as a caption where the font fits.</summary>
     public class Separator : Control
     {
         public string Id { get; set; }
@@ -175,6 +175,8 @@ namespace Elegant.Ui
                 e.Graphics.DrawLine(SystemPens.ControlDark, 0, Height / 2, Width, Height / 2);
             else
                 e.Graphics.DrawLine(SystemPens.ControlDark, Width / 2, 0, Width / 2, Height);
+            if (!string.IsNullOrEmpty(Text) && Width >= Height && Height >= Font.Height)
+                TextRenderer.DrawText(e.Graphics, Text, Font, new Point(0, (Height - Font.Height) / 2), ForeColor, BackColor);
         }
     }
 
@@ -283,7 +285,7 @@ namespace Elegant.Ui
             set
             {
                 intTextEditorWidth = value;
-                Width = (lblCaption.Visible ? lblCaption.Width : 0) + value + intButtonWidth;
+                Width = (string.IsNullOrEmpty(lblCaption.Text) ? 0 : lblCaption.Width) + value + intButtonWidth;
             }
         }
 
