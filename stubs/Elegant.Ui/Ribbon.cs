@@ -151,9 +151,14 @@ namespace Elegant.Ui
 
         protected override void OnLayout(LayoutEventArgs e)
         {
+            // The groups are placed before the base layout, so the range they set counts in this one.
+            if (Visible)
+                subPlaceGroups();
             base.OnLayout(e);
-            if (!Visible)
-                return;
+        }
+
+        private void subPlaceGroups()
+        {
             int intX = 1 + AutoScrollPosition.X;
             foreach (Control ctl in Controls)
             {
