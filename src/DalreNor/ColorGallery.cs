@@ -89,7 +89,10 @@ namespace DalreNor
                 borderColor = Color.Orange;
             }
 
-            e.Graphics.DrawRectangle(new Pen(borderColor, borderThickness), e.ContentBounds);
+            using (Pen pen = new Pen(borderColor, borderThickness))
+            {
+                e.Graphics.DrawRectangle(pen, e.ContentBounds);
+            }
         }
 
         /// <summary>

@@ -46,18 +46,23 @@ namespace Hotel_Reader_Board
             if (!string.IsNullOrEmpty(this.Filename))
             {
                 FileInfo ObjFileInfo = new FileInfo(Filename);
-                this.lblFileLastSavedResult.Text = ObjFileInfo.LastWriteTime.ToString();
-                // Integer division truncates, so 2,500,000 bytes shows "2500 KB" and files under
-                // 1000 bytes show "0 KB".
-                this.lblFileSizeResult.Text = ObjFileInfo.Length / 1000 + " KB";
-                Image ObjImage = clsFunctions.ImageFromStream(this.Filename);
-                // Rounded to whole dots per inch, so 95.98 shows "96 DPI".
-                this.lblFileResolutionResult.Text = System.Math.Round(ObjImage.HorizontalResolution, 0).ToString() + " DPI";
+                // An output file that is not written yet has no date, size or image to show.
+                if (ObjFileInfo.Exists)
+                {
+                    this.lblFileLastSavedResult.Text = ObjFileInfo.LastWriteTime.ToString();
+                    // Integer division truncates, so 2,500,000 bytes shows "2500 KB" and files under
+                    // 1000 bytes show "0 KB".
+                    this.lblFileSizeResult.Text = ObjFileInfo.Length / 1000 + " KB";
+                    Image ObjImage = clsFunctions.ImageFromStream(this.Filename);
+                    // Rounded to whole dots per inch, so 95.98 shows "96 DPI".
+                    this.lblFileResolutionResult.Text = System.Math.Round(ObjImage.HorizontalResolution, 0).ToString() + " DPI";
+                    // The image dimensions must fall within these controls' designer range of 2 to
+                    // 99999.
+                    this.updnWidth.Value = (decimal)ObjImage.Width;
+                    this.updnHeight.Value = (decimal)ObjImage.Height;
+                    ObjImage.Dispose();
+                }
                 this.lblFilenameResult.Text = this.Filename;
-                // The image dimensions must fall within these controls' designer range of 2 to
-                // 99999.
-                this.updnWidth.Value = (decimal)ObjImage.Width;
-                this.updnHeight.Value = (decimal)ObjImage.Height;
                 this.txtOutputFilename.Text = this.Filename;
 
             }
@@ -215,6 +220,8 @@ namespace Hotel_Reader_Board
         {
             if (cmbDefaultBackground.Text == "Color") {
                 cmdCustom.Enabled = true;
+            } else {
+                cmdCustom.Enabled = false;
             }
         }
 

@@ -467,15 +467,20 @@ namespace Hotel_Reader_Board
                         // The chosen page is copied over the output image before the preview is
                         // reloaded.
                         subSaveAlternateImage(strLastSavedVersion);   //  required to update output image when in multi-page mode
-                        Image image = clsFunctions.ImageFromStream(strCurrentFilename);
-                        // The image is written into memory as PNG, and the preview is built from
-                        // that copy.
+                        Image imgOldPreview = picPreview.Image;
+                        // The image is written into memory as PNG, and the preview is a bitmap
+                        // copied from that, so it does not rest on the stream once it is closed.
+                        using(Image image = clsFunctions.ImageFromStream(strCurrentFilename))
                         using(MemoryStream ms = new MemoryStream()) {
                             image.Save(ms,System.Drawing.Imaging.ImageFormat.Png);
                             picPreview.BackgroundImage = null;
-                            picPreview.Image = Image.FromStream(ms);
+                            using(Image imgStream = Image.FromStream(ms))
+                                picPreview.Image = new Bitmap(imgStream);
                         }
                         transparentPanel1.BackgroundImage = picPreview.Image;
+                        // the last page's preview is shown nowhere else now
+                        if(imgOldPreview != null)
+                            imgOldPreview.Dispose();
                         transparentPanel1.BackgroundImageLayout = ImageLayout.Stretch;
                         pnlCanvas.BackgroundImageLayout = ImageLayout.Stretch;
                     }

@@ -121,6 +121,17 @@ namespace Hotel_Reader_Board.Tests
         }
 
         [Fact]
+        public void Options_OpensBeforeTheOutputFileIsWritten()
+        {
+            Board.strSetUp();
+            using (frmOptions frmDialog = new frmOptions())
+            {
+                frmDialog.Show();
+                Assert.Equal(Settings.Default.OutputFilename, Board.objField<Elegant.Ui.TextBox>(frmDialog, "txtOutputFilename").Text);
+            }
+        }
+
+        [Fact]
         public void Options_TabStopsMustAllBeNumbers()
         {
             Board.strSetUp();

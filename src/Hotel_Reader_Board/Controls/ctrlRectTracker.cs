@@ -133,7 +133,8 @@ namespace Hotel_Reader_Board.Controls
         {
             try
             {
-                g.Clear(Color.Transparent);
+                // The transparent background shows the parent again over the handles.
+                InvokePaintBackground(this, new PaintEventArgs(g, this.ClientRectangle));
             }
             catch (Exception ex)
             {
@@ -247,7 +248,14 @@ namespace Hotel_Reader_Board.Controls
             // This must follow the Bounds assignment, because SetRectangles reads Bounds.
             Rect = currentControl.Bounds;
 
-            this.Region = new Region(BuildFrame());
+            // The region, its path and the Graphics of the last Create are released once replaced.
+            Region rgnOld = this.Region;
+            using (GraphicsPath pthFrame = BuildFrame())
+                this.Region = new Region(pthFrame);
+            if (rgnOld != null)
+                rgnOld.Dispose();
+            if (g != null)
+                g.Dispose();
             g = this.CreateGraphics();
         }
 
