@@ -218,11 +218,7 @@ namespace Hotel_Reader_Board
 
         private void cmbDefaultBackground_SelectedIndexChanged(object sender, System.EventArgs e)
         {
-            if (cmbDefaultBackground.Text == "Color") {
-                cmdCustom.Enabled = true;
-            } else {
-                cmdCustom.Enabled = false;
-            }
+            cmdCustom.Enabled = cmbDefaultBackground.Text == "Color";
         }
 
         private void cmdCustom_Click(object sender, System.EventArgs e)
